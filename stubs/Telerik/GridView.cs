@@ -140,7 +140,7 @@ namespace Telerik.Windows.Controls.GridView
     {
         #region Fields
 
-        private GridViewColumn _column;
+        private readonly GridViewColumn _column;
 
         #endregion
 
@@ -158,7 +158,6 @@ namespace Telerik.Windows.Controls.GridView
         public GridViewColumn Column
         {
             get { return this._column; }
-            set { this._column = value; }
         }
 
         #endregion
