@@ -68,7 +68,7 @@ namespace WpfApplication2
 
             // The column is the binding source, so each width change on the grid column flows into
             // GridViewColumnWidth and runs OnColumnWidthChanges.
-            BindingExpressionBase bindingExpressionBase = columnMetaData.SetBinding(
+            columnMetaData.SetBinding(
                 ColumnMetaData.GridViewColumnWidthProperty, binding);
         }
 
