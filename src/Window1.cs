@@ -3,7 +3,6 @@ namespace WpfApplication2
     using System.Collections.Generic;
     using System.Windows;
     using System.Windows.Data;
-    using Telerik.Windows.Controls;
     using Telerik.Windows.Controls.GridView;
 
 
@@ -36,7 +35,6 @@ namespace WpfApplication2
             // A fresh list is created on each Loaded, so columns generated after a later Loaded
             // are tracked from empty.
             this.columnsData = new List<ColumnMetaData>();
-            RadGridView radGridView = this.ExampleGridView;
 
             #region Test Data
 
@@ -55,7 +53,7 @@ namespace WpfApplication2
             #endregion
             // Assigning ItemsSource raises AutoGeneratingColumn once per public Person property
             // (three columns), so columnsData must already exist by this point.
-            radGridView.ItemsSource = persons;
+            this.ExampleGridView.ItemsSource = persons;
         }
 
         private void ExampleGridView_AutoGeneratingColumn(object sender, GridViewAutoGeneratingColumnEventArgs e)
