@@ -1,6 +1,5 @@
 namespace WpfApplication2
 {
-    using System.Linq;
     using System.Windows;
     using Telerik.Windows.Controls;
 
